@@ -9,7 +9,6 @@ using Xamarin.Forms.Xaml;
 
 namespace AlviMex
 {
-    [DesignTimeVisible(false)]
     public partial class MainPage : ContentPage
     {
         #region CA
