@@ -26,7 +26,8 @@ namespace AlviMex.Tests
         public static FirebaseAnalyticsService Analytics => (FirebaseAnalyticsService)DependencyService.Get<IFirebaseAnalyticsService>();
 
         /// <summary>
-        /// Starts the app; a first use starts from an empty preference store.
+        /// Starts the app; a first use starts from an empty preference store. The store is kept per
+        /// program, so the test host's is its own and never the one the start remembers.
         /// </summary>
         public static MainPage Start(bool firstUse = true)
         {
