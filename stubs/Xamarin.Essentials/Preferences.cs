@@ -33,7 +33,7 @@ namespace Xamarin.Essentials
         {
             lock (store)
             {
-                Load();
+                loaded = true;
                 store.Clear();
                 Save();
             }
