@@ -130,6 +130,17 @@ namespace AlviMex.Tests
         {
             Assert.Equal("Add", new SetupSfButton { ActionType = SetupSfButton.ActionTypes.Add }.Text);
 
+            // A binding that uses a control as its source sees the base properties change.
+            var button = new SetupSfButton();
+            var spinner = new CustomSfNumericUpDown();
+            var label = new Label();
+            label.SetBinding(Label.TextColorProperty, new Binding("BackgroundColor", source: button));
+            label.SetBinding(Label.TextProperty, new Binding("Value", source: spinner));
+            button.ActionType = SetupSfButton.ActionTypes.Add;
+            spinner.Value = 7d;
+            Assert.Equal(Color.MidnightBlue, label.TextColor);
+            Assert.Equal("7", label.Text);
+
             BreedPicker combo = Phone.Place(new BreedPicker());
             combo.Choices.SelectedIndex = 2;
             Assert.Equal(2, combo.BindingIntKey);

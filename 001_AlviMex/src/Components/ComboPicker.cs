@@ -383,7 +383,7 @@ namespace AlviMex.Components
 
             changeThis = changeThis.Replace("_", " ");
 
-            return Regex.Replace(changeThis, @"(\B[A-Z]+?(=[A-Z][^A-Z])|\B[A-Z]+?(?=[^A-Z]))", " $1");
+            return Regex.Replace(changeThis, @"(\B[A-Z]+?(?=[A-Z][^A-Z])|\B[A-Z]+?(?=[^A-Z]))", " $1");
         }
         #endregion
         #region BindAsIntegerProperty

@@ -36,8 +36,11 @@ namespace AlviMex.Components
             IncrementButtonView.IsVisible = value;
         }
 
-        protected void OnPropertyChanged([CallerMemberName]string name = null) 
-            => PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(name));
+        protected override void OnPropertyChanged([CallerMemberName]string name = null)
+        {
+            base.OnPropertyChanged(name);
+            PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(name));
+        }
 
         public CustomSfNumericUpDown()
         {

@@ -78,8 +78,11 @@ namespace AlviMex.Components
             }
         }
 
-        protected void OnPropertyChanged([CallerMemberName]string name = null)
-            => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
+        protected override void OnPropertyChanged([CallerMemberName]string name = null)
+        {
+            base.OnPropertyChanged(name);
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
+        }
 
         public SetupSfButton()
         {
