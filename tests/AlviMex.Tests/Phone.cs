@@ -14,7 +14,7 @@ using Xunit;
 namespace AlviMex.Tests
 {
     /// <summary>
-    /// Plays the device's part as 002_AlviMexDroid does: Forms.Init() once, then the real App starts
+    /// Plays the device's part as AlviMex.Droid does: Forms.Init() once, then the real App starts
     /// and its main page appears.
     /// </summary>
     static class Phone
