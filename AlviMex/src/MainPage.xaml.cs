@@ -143,8 +143,8 @@ namespace AlviMex
                 yuzde = yuzde > 0.4 ? 0.4d : yuzde;
 
                 //Tünele Giren Hava Sıcaklığı
-                double sfs = setTemp + (-0.02857142857142857d) * day + 4d;
-                lblAirTunnelInTemp.Text = String.Format("{0:N1}", sfs);
+                double tunnelInTemp = setTemp + (-0.02857142857142857d) * day + 4d;
+                lblAirTunnelInTemp.Text = String.Format("{0:N1}", tunnelInTemp);
                 //Min. Havalandırma
                 double MIN_HAVALANDIRMA = GetMinHavalandirma(day, animalCount, yuzde);
                 lblAirMinAiring.Text = String.Format("{0:N0}", MIN_HAVALANDIRMA);
@@ -161,7 +161,7 @@ namespace AlviMex
                 double DINLENME_SURESI = GetFanStopHavalandirma(fan, FAN_CALISMA_ARALIGI, FAN_CALISMA_SURESI, GEREKLI_HAVALANDIRMA);
                 lblAirFanEndTime.Text = String.Format("{0:N0}", DINLENME_SURESI);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
@@ -225,7 +225,7 @@ namespace AlviMex
             // Moves geometrically from the minimum toward the maximum. An exponent of 0 (inside at
             // or below set) gives exactly the minimum and an exponent of 1 gives the maximum. The
             // defaults give about 45,900 * (107,900 / 45,900)^0.045 ≈ 47,700.
-            double result = MIN_HAVALANDIRMA * Math.Pow(MAKS_HAVALANDIRMA / MIN_HAVALANDIRMA, D17(day, setTemp, temp));
+            double result = MIN_HAVALANDIRMA * Math.Pow(MAKS_HAVALANDIRMA / MIN_HAVALANDIRMA, GetNeededHavalandirmaExponent(day, setTemp, temp));
 
             // Exponents above 1 would overshoot, so the result is held at the maximum.
             if (result < MAKS_HAVALANDIRMA)
@@ -233,17 +233,17 @@ namespace AlviMex
             else
                 return MAKS_HAVALANDIRMA;
         }
-        private double D17(double day, double setTemp, double temp)
+        private double GetNeededHavalandirmaExponent(double day, double setTemp, double temp)
         {
-            double R16 = temp - setTemp;
+            double tempDifference = temp - setTemp;
             // Temperatures at or below set count as no excess, which keeps the exponent from going
             // negative.
-            double S16 = R16 <= 0 ? 0 : R16;
+            double excessTemp = tempDifference <= 0 ? 0 : tempDifference;
             // Degrees over set that count as full ventilation. This is 3 at day 0, falling by 1/42
             // per day to 2 at day 42, and fixed at 2 after. At day 32 it is about 2.24.
-            double T16 = day <= 0 ? -0.023809523809523808d * day + 3 : day < 42d ? -0.023809523809523808d * day + 3 : 2;
+            double fullVentilationExcessTemp = day <= 0 ? -0.023809523809523808d * day + 3 : day < 42d ? -0.023809523809523808d * day + 3 : 2;
 
-            return S16 / T16;
+            return excessTemp / fullVentilationExcessTemp;
         }
 
         /// <summary>
@@ -346,7 +346,7 @@ namespace AlviMex
                 lblGunlukFCRMale.Text = String.Format("{0:N3}", gunlukFCRMale);
                 #endregion
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
