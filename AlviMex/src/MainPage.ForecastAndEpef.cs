@@ -94,18 +94,14 @@ namespace AlviMex
 
         static double GetGuessCAMixed(double day, double weight, double guessDay)
         {
-            double val1 = 0;
-            double val2 = 0;
-            double val3 = 0;
-            val1 = GetMixedVal(guessDay);
-            val2 = GetMixedVal(day);
+            double curveAtGuessDay = GetMixedVal(guessDay);
+            double curveToday = GetMixedVal(day);
             // Shifts the reference curve at guessDay by the flock's deviation from the curve
             // today, scaled by guessDay/day. Example: day 14, weight 500, guessDay 28. The curve
             // gives 478.29 at day 14 and 1477.98 at day 28. So 1477.98 + (500 - 478.29) / 14 * 28
             // ≈ 1521. A day of 0 divides by zero here. With doubles this gives Infinity or NaN
             // rather than an exception.
-            val3 = val1 + (weight - val2) / day * guessDay;
-            return val3;
+            return curveAtGuessDay + (weight - curveToday) / day * guessDay;
         }
 
         private static double GetMixedVal(double day)
@@ -127,10 +123,9 @@ namespace AlviMex
 
         double GetGuessCAFemale(double day, double weight, double guessDay)
         {
-            double val1 = GetFemaleVal(guessDay);
-            double val2 = GetFemaleVal(day);
-            double val3 = val1 + (weight - val2) / day * guessDay;
-            return val3;
+            double curveAtGuessDay = GetFemaleVal(guessDay);
+            double curveToday = GetFemaleVal(day);
+            return curveAtGuessDay + (weight - curveToday) / day * guessDay;
         }
 
         /// <summary>
@@ -153,10 +148,9 @@ namespace AlviMex
 
         double GetGuessCAMale(double day, double weight, double guessDay)
         {
-            double val1 = GetMaleVal(guessDay);
-            double val2 = GetMaleVal(day);
-            double val3 = val1 + (weight - val2) / day * guessDay;
-            return val3;
+            double curveAtGuessDay = GetMaleVal(guessDay);
+            double curveToday = GetMaleVal(day);
+            return curveAtGuessDay + (weight - curveToday) / day * guessDay;
         }
 
         /// <summary>
