@@ -20,6 +20,8 @@ namespace AlviMex
             /// <summary>
             /// Blue
             /// </summary>
+            // Fully opaque: the eight-digit code is read as alpha then red, green, blue. Each
+            // property builds a new Color on every read.
             public static Xamarin.Forms.Color Dark => Xamarin.Forms.Color.FromHex("#FF004A8F");
 
         }

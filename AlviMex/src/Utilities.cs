@@ -23,8 +23,6 @@ namespace AlviMex
         {
             if (val == null) return 0;
             double res;
-            // Fully opaque: the eight-digit code is read as alpha then red, green, blue. Each
-            // property builds a new Color on every read.
             double.TryParse(val.ToString(), out res);
             return res;
         }
