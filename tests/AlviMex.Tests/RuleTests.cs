@@ -7,7 +7,7 @@ using Xunit;
 namespace AlviMex.Tests
 {
     /// <summary>
-    /// The rules, branches and error paths that the jobs rest on. Expected figures were worked
+    /// The rules, branches and error paths that the app rests on. Expected figures were worked
     /// out by hand from the formulas' constants.
     /// </summary>
     public class RuleTests

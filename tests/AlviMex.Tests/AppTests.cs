@@ -11,9 +11,9 @@ using Xunit;
 namespace AlviMex.Tests
 {
     /// <summary>
-    /// One test for each job of the app, through the app as its start joins it.
+    /// One test for each thing the app does, through the app as its start joins it.
     /// </summary>
-    public class JobTests
+    public class AppTests
     {
         [Fact]
         public void Start_ShowsMainPageWithDarkThemeBannerAndAd()
