@@ -128,6 +128,7 @@ namespace AlviMex.Tests
         [Fact]
         public void Controls_ButtonTextFromMidevoLocalAndComboKeyInStep()
         {
+            BreedPicker combo = Phone.Place(new BreedPicker());
             Assert.Equal("Add", new SetupSfButton { ActionType = SetupSfButton.ActionTypes.Add }.Text);
 
             // A binding that uses a control as its source sees the base properties change.
@@ -141,7 +142,6 @@ namespace AlviMex.Tests
             Assert.Equal(Color.MidnightBlue, label.TextColor);
             Assert.Equal("7", label.Text);
 
-            BreedPicker combo = Phone.Place(new BreedPicker());
             combo.Choices.SelectedIndex = 2;
             Assert.Equal(2, combo.BindingIntKey);
             Assert.Equal("Hubbard Classic", combo.TextEntry);

@@ -143,7 +143,7 @@ namespace AlviMex.Tests
         [Fact]
         public void NumericUpDown_ButtonsHideAndShowAndNegativeIsHeldAtZero()
         {
-            var spinner = new CustomSfNumericUpDown();
+            CustomSfNumericUpDown spinner = Phone.Place(new CustomSfNumericUpDown());
 
             spinner.IsButtonShowing = false;
             Assert.False(spinner.DecrementButtonView.IsVisible || spinner.IncrementButtonView.IsVisible);
